@@ -1,0 +1,21 @@
+// Stand-in for the GeneXus .NET runtime: the base class of the generated procedures.
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Procedure
+{
+   public abstract class GXProcedure
+   {
+      protected IGxContext context;
+      protected bool IsMain;
+      protected msglist GX_msglist = new msglist();
+
+      public abstract void initialize( );
+
+      protected void exitApplication( )
+      {
+      }
+
+   }
+
+}
