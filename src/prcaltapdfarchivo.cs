@@ -155,7 +155,7 @@ public class prcaltapdfarchivo__couldapp : DataStoreHelperBase, IDataStoreHelper
                }
                else
                {
-                  stmt.SetParameter(1, (string)parms[1]);
+                  stmt.SetParameterBlob(1, (string)parms[1]);
                }
                stmt.SetParameter(2, (string)parms[2]);
                return;

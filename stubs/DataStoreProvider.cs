@@ -231,6 +231,7 @@ namespace GeneXus.Data.NTier
       void SetParameter( int id, short value );
       void SetParameter( int id, int value );
       void SetParameter( int id, string value );
+      void SetParameterBlob( int id, string value );
       void setNull( int id, SqlDbType type );
    }
 
@@ -267,15 +268,12 @@ namespace GeneXus.Data.NTier
 
       public void SetParameter( int id, string value )
       {
-         SqlDbType type = (SqlDbType)((Object[])parms[id - 1])[1];
-         if ( type == SqlDbType.VarBinary || type == SqlDbType.Image )
-         {
-            Bind(id, File.ReadAllBytes(value));
-         }
-         else
-         {
-            Bind(id, value);
-         }
+         Bind(id, value);
+      }
+
+      public void SetParameterBlob( int id, string value )
+      {
+         Bind(id, File.ReadAllBytes(value));
       }
 
       public void setNull( int id, SqlDbType type )
