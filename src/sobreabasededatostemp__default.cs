@@ -604,6 +604,7 @@ namespace GeneXus.Programs {
 				} ;
 				Object[] prmP008641;
 				 prmP008641 = new Object[] {
+				new Object[] {"@AV29empresaID",SqlDbType.Decimal,18,0}
 				} ;
 				Object[] prmP008642;
 				 prmP008642 = new Object[] {
@@ -658,7 +659,7 @@ namespace GeneXus.Programs {
 						,new CursorDef("P008638", "INSERT INTO [FEMediosPago] ([EmpresaId], [FEFechaAlta], [FECabId], [MPNroLinMP]) VALUES (@EmpresaId, @FEFechaAlta, @FECabId, @MPNroLinMP)", GxErrorMask.GX_NOMASK,prmP008638)
 						,new CursorDef("P008639", "INSERT INTO [FEReferencia] ([EmpresaId], [FEFechaAlta], [FECabId], [REFNroLinRef]) VALUES (@EmpresaId, @FEFechaAlta, @FECabId, @REFNroLinRef)", GxErrorMask.GX_NOMASK,prmP008639)
 						,new CursorDef("P008640", "SELECT [SucursalCodDgiSuc], [EmpresaId], [SucursalId] FROM [Sucursal] WITH (NOLOCK) WHERE [EmpresaId] = @AV29empresaID and [SucursalCodDgiSuc] = @AV93FEEMICdgDGISucur ORDER BY [EmpresaId], [SucursalCodDgiSuc] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP008640,100, 0 ,false, false )
-						,new CursorDef("P008641", "SELECT TOP 1 [SucursalId], [EmpresaId] FROM [Sucursal] WITH (NOLOCK) ORDER BY [EmpresaId], [SucursalId] DESC ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP008641,1, 0 ,false, true )
+						,new CursorDef("P008641", "SELECT TOP 1 [SucursalId], [EmpresaId] FROM [Sucursal] WITH (NOLOCK) WHERE [EmpresaId] = @AV29empresaID ORDER BY [EmpresaId], [SucursalId] DESC ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP008641,1, 0 ,false, true )
 						,new CursorDef("P008642", "INSERT INTO [Sucursal] ([EmpresaId], [SucursalId], [SucursalNombre], [SucursalDireccion], [SucursalTelefono], [SucursalCodDgiSuc], [SucursalDepartamento], [SucursalCiudad], [SucursalCorreo], [SucursalInfoAdicional]) VALUES (@EmpresaId, @SucursalId, @SucursalNombre, @SucursalDireccion, @SucursalTelefono, @SucursalCodDgiSuc, @SucursalDepartamento, @SucursalCiudad, @SucursalCorreo, @SucursalInfoAdicional)", GxErrorMask.GX_NOMASK,prmP008642)
 					};
 			}
