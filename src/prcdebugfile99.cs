@@ -61,11 +61,8 @@ public class prcdebugfile99 : GXProcedure
 
    void executePrivate( )
    {
-      args = new Object[] {(string)AV2progName, (string)AV3Text };
-      ClassLoader.Execute("aprcdebugfile99","GeneXus.Programs.aprcdebugfile99", new Object[] {(GeneXus.Application.IGxContext) context}, "execute", args);
-      if (args != null && args.Length == 2)
-      {
-      }
+      args = new Object[] {AV2progName, AV3Text };
+      ClassLoader.Execute("aprcdebugfile99","GeneXus.Programs.aprcdebugfile99", new Object[] {context}, "execute", args);
       cleanup();
    }
 

@@ -61,11 +61,8 @@ public class prcdebugfilecaes : GXProcedure
 
    void executePrivate( )
    {
-      args = new Object[] {(string)AV2progName, (string)AV3Text };
-      ClassLoader.Execute("aprcdebugfilecaes","GeneXus.Programs.aprcdebugfilecaes", new Object[] {(GeneXus.Application.IGxContext) context}, "execute", args);
-      if (args != null && args.Length == 2)
-      {
-      }
+      args = new Object[] {AV2progName, AV3Text };
+      ClassLoader.Execute("aprcdebugfilecaes","GeneXus.Programs.aprcdebugfilecaes", new Object[] {context}, "execute", args);
       cleanup();
    }
 
