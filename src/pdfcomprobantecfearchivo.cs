@@ -86,7 +86,6 @@ public class pdfcomprobantecfearchivo : GXProcedure
       aP4_FEIDDocSerie=this.AV18FEIDDocSerie;
       aP5_FEIDDocTipoCFE=this.AV9FEIDDocTipoCFE;
       aP6_FETotMntTotal=this.AV8FETotMntTotal;
-      aP7_archivo=this.AV21archivo;
       return AV21archivo ;
    }
 
@@ -148,7 +147,7 @@ public class pdfcomprobantecfearchivo : GXProcedure
       }
       pr_default.close(0);
       new prcgetparm(context).execute( "PATHConsultaPDF", out  AV20rutaTemp) ;
-      AV21archivo = StringUtil.Trim( AV20rutaTemp) + StringUtil.Trim( StringUtil.Str( (decimal)(AV13FEEmiRucEmisor), 12, 0)) + StringUtil.Trim( StringUtil.Str( (decimal)(AV12FEIDDocNro), 7, 0)) + StringUtil.Trim( StringUtil.Str( AV8FETotMntTotal, 18, 2)) + ".PDF";
+      AV21archivo = StringUtil.Trim( AV20rutaTemp) + StringUtil.Trim( StringUtil.Str( AV13FEEmiRucEmisor, 12, 0)) + StringUtil.Trim( StringUtil.Str( AV12FEIDDocNro, 7, 0)) + StringUtil.Trim( StringUtil.Str( AV8FETotMntTotal, 18, 2)) + ".PDF";
       AV25GXLvl9 = 0;
       /* Using cursor P00C43 */
       pr_default.execute(1, new Object[] {AV11EmpresaID, AV9FEIDDocTipoCFE, AV18FEIDDocSerie, AV12FEIDDocNro, AV13FEEmiRucEmisor});
@@ -168,7 +167,7 @@ public class pdfcomprobantecfearchivo : GXProcedure
          A3FECabId = P00C43_A3FECabId[0];
          A2FEFechaAlta = P00C43_A2FEFechaAlta[0];
          AV25GXLvl9 = 1;
-         AV19Parameters = "?" + StringUtil.Trim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)) + "," + StringUtil.Trim( context.localUtil.DToC( A2FEFechaAlta, 2, "/")) + "," + StringUtil.Trim( StringUtil.Str( (decimal)(A3FECabId), 15, 0)) + "," + StringUtil.Trim( StringUtil.Str( (decimal)(A6FEIDDocNro), 7, 0)) + "," + StringUtil.Trim( A231FEHash);
+         AV19Parameters = "?" + StringUtil.Trim( StringUtil.Str( A1EmpresaId, 18, 0)) + "," + StringUtil.Trim( context.localUtil.DToC( A2FEFechaAlta, 2, "/")) + "," + StringUtil.Trim( StringUtil.Str( A3FECabId, 15, 0)) + "," + StringUtil.Trim( StringUtil.Str( A6FEIDDocNro, 7, 0)) + "," + StringUtil.Trim( A231FEHash);
          GX_msglist.addItem(AV19Parameters);
          pr_default.readNext(1);
       }
@@ -178,15 +177,11 @@ public class pdfcomprobantecfearchivo : GXProcedure
          AV19Parameters = "";
       }
       GX_msglist.addItem("nada");
-      GXt_char1 = "";
       new prcgetparm(context).execute( "BASEURL", out  GXt_char1) ;
       AV14httpclient.BaseURL = GXt_char1;
-      GXt_char1 = "";
       new prcgetparm(context).execute( "HOST", out  GXt_char1) ;
       AV14httpclient.Host = GXt_char1;
-      GXt_char1 = AV17PUERTO;
-      new prcgetparm(context).execute( "PUERTO", out  GXt_char1) ;
-      AV17PUERTO = GXt_char1;
+      new prcgetparm(context).execute( "PUERTO", out  AV17PUERTO) ;
       if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV17PUERTO)) )
       {
          AV14httpclient.Port = (int)(NumberUtil.Val( AV17PUERTO, "."));
@@ -212,7 +207,6 @@ public class pdfcomprobantecfearchivo : GXProcedure
 
    public override void initialize( )
    {
-      scmdbuf = "";
       P00C42_A169EmpresaRUC = new long[1] ;
       P00C42_A1EmpresaId = new long[1] ;
       AV20rutaTemp = "";
@@ -262,7 +256,6 @@ public class pdfcomprobantecfearchivo : GXProcedure
    private long A14FEEMIRUCEmisor ;
    private long A3FECabId ;
    private decimal AV8FETotMntTotal ;
-   private string scmdbuf ;
    private string GXt_char1 ;
    private DateTime A2FEFechaAlta ;
    private bool n14FEEMIRUCEmisor ;
@@ -280,13 +273,6 @@ public class pdfcomprobantecfearchivo : GXProcedure
    private string AV17PUERTO ;
    private GeneXus.Data.IGxDataStore dsCouldAPP ;
    private GeneXus.Data.IGxDataStore dsDefault ;
-   private long aP0_EmpresaID ;
-   private long aP1_FEEmiRucEmisor ;
-   private string aP2_FEHash ;
-   private int aP3_FEIDDocNro ;
-   private string aP4_FEIDDocSerie ;
-   private short aP5_FEIDDocTipoCFE ;
-   private decimal aP6_FETotMntTotal ;
    private IDataStoreProvider pr_default ;
    private long[] P00C42_A169EmpresaRUC ;
    private long[] P00C42_A1EmpresaId ;
@@ -303,7 +289,6 @@ public class pdfcomprobantecfearchivo : GXProcedure
    private bool[] P00C43_n231FEHash ;
    private long[] P00C43_A3FECabId ;
    private DateTime[] P00C43_A2FEFechaAlta ;
-   private string aP7_archivo ;
    private GxHttpClient AV14httpclient ;
 }
 
