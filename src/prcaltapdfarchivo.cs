@@ -70,7 +70,6 @@ public class prcaltapdfarchivo : GXProcedure
       pr_couldapp.execute(0, new Object[] {n607pdf_resg, AV9archivo, AV8FEFacturaIdUnico});
       pr_couldapp.close(0);
       dsCouldAPP.SmartCacheProvider.SetUpdated("CPF_RESGUARDOS") ;
-      dsCouldAPP.SmartCacheProvider.SetUpdated("CPF_RESGUARDOS") ;
       cleanup();
    }
 
@@ -91,7 +90,6 @@ public class prcaltapdfarchivo : GXProcedure
 
    public override void initialize( )
    {
-      A607pdf_resg = "";
       pr_couldapp = new DataStoreProvider(context, new prcaltapdfarchivo__couldapp(),
          new Object[][] {
          new Object[] {
@@ -104,7 +102,6 @@ public class prcaltapdfarchivo : GXProcedure
    private bool n607pdf_resg ;
    private string AV8FEFacturaIdUnico ;
    private string AV9archivo ;
-   private string A607pdf_resg ;
    private GeneXus.Data.IGxDataStore dsCouldAPP ;
    private GeneXus.Data.IGxDataStore dsDefault ;
    private IDataStoreProvider pr_couldapp ;
