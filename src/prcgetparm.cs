@@ -35,7 +35,7 @@ public class prcgetparm : GXProcedure
          A71ParametroValor = P00A12_A71ParametroValor[0];
          AV9ParametroValor = A71ParametroValor;
          /* Exiting from a For First loop. */
-         if (true) break;
+         break;
       }
       pr_default.close(0);
       cleanup();
